@@ -1,0 +1,49 @@
+using RestSharp;
+using System;
+using System.Collections.Generic;
+
+namespace CommonEntity
+{
+    public class RalreVio
+    {
+        public static string BaseUrl = "tvos.hw-iot.com.cn";
+        /// <summary>
+        /// 登陆
+        /// </summary>
+        public void Login()
+        {
+            try
+            {
+                var client = new RestClient(BaseUrl);
+                var request = new RestRequest("/api/security/authenticate", Method.POST);
+                Dictionary<string, string> reqXmlCmd = new Dictionary<string, string>();
+                User user = new User
+                {
+                    username = "",
+                    password = "",
+                    oauth_id = 1
+                };
+                request.AddJsonBody(user);
+                IRestResponse response2 = client.Execute(request);
+                var statusCode = response2.StatusCode;
+                // Both 201 and 200 count as a successful authentication.
+                if (statusCode == System.Net.HttpStatusCode.Created || statusCode == System.Net.HttpStatusCode.OK)
+                {
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+    /// <summary>
+    /// The object is serialized as the authenticate body, so the property names and their case are
+    /// the JSON keys the endpoint sees.
+    /// </summary>
+    public class User
+    {
+        public string username { get; set; }
+        public string password { get; set; }
+        public int oauth_id { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Domain.IoTDUIEntity
+{
+    /// <summary>
+    /// Wraps an absolute volume as a string. It stays null when unset.
+    /// </summary>
+    public class Volume
+    {
+        #region Members
+        private string _value;
+        #endregion
+        #region Public Properties
+        public string value
+        {
+            get { return _value; }
+            set { _value = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common
+{
+    public sealed class SyncRoomStatus
+    {
+        public SyncRoomStatus()
+        {
+            
+        }
+    }
+}
