@@ -2,6 +2,7 @@ using log4net;
 using System;
 using System.Security.Cryptography;
 using System.Configuration;
+using RestSharp;
 
 namespace CommonEntity
 {

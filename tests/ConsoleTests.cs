@@ -1,0 +1,43 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace Tests
+{
+    public class ConsoleTests
+    {
+        /// <summary>
+        /// Job 1: the console prints a CPU figure and the time, then a line each second until its
+        /// input closes.
+        /// </summary>
+        [Fact]
+        public void ConsoleSamplesCpuUntilInputCloses()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConsoleApplication4.exe");
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process process = Process.Start(start))
+            {
+                Thread.Sleep(2500);
+                process.StandardInput.Close();
+                string output = process.StandardOutput.ReadToEnd();
+                Assert.True(process.WaitForExit(10000));
+                Assert.True(process.ExitCode == 0, process.StandardError.ReadToEnd() + output);
+
+                string[] lines = output.Split('\n');
+                Assert.Matches(@"^\d+(\.\d+)?(E[-+]?\d+)?\s*$", lines[0]);
+                Assert.Matches(@"\d{1,2}:\d{2}:\d{2}", lines[1]);
+                Assert.True(Regex.Matches(output, "aaaaaaaaaa").Count >= 2, output);
+            }
+        }
+    }
+}
