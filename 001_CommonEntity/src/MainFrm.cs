@@ -267,10 +267,10 @@ namespace CommonEntity
                 RestSharp.RestClient _client = new RestSharp.RestClient(Url);
                 var request = new RestSharp.RestRequest("", RestSharp.Method.POST);
                 request.AddJsonBody(obj);
-                // Execute reports transport failures and non-success status codes through the
-                // response instead of throwing, so the catch below handles only errors raised
-                // while building or sending the request.
+                // Execute reports transport failures through the response instead of throwing, so
+                // they are rethrown here for the catch below to return their message.
                 RestSharp.IRestResponse response = _client.Execute(request);        //响应结果
+                if (response.ErrorException != null) throw response.ErrorException;
                 var result = response.StatusCode;                                   //接口响应状态
                 var content = response.Content;                                     //响应结果状态为200时，才可去取数据使用
                 // The body is returned whatever the status code, so an error page or an empty

@@ -23,7 +23,7 @@ namespace Common
         {
             try
             {
-                MqttClientGlobal = new MqttClient(IPAddress.Parse("203.0.113.10"));
+                MqttClientGlobal = new MqttClient(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["mqtt_server_ip"] ?? "203.0.113.10"));
 
                 string clientId = Guid.NewGuid().ToString();
                 MqttClientGlobal.Connect(clientId, "admin", "YOUR_MQTT_PASSWORD");

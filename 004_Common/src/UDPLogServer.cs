@@ -23,7 +23,7 @@ public class UDPLogServer
 
         // The remote endpoint is fixed here, so Send needs no address. Calling Init again replaces
         // the client.
-        udpClient = new UdpClient("203.0.113.10", 45000);
+        udpClient = new UdpClient(System.Configuration.ConfigurationManager.AppSettings["udp_log_server_ip"] ?? "203.0.113.10", 45000);
     }
 
     public static void AddMessage(long custom, int type, string body)

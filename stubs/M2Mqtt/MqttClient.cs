@@ -95,7 +95,7 @@ namespace uPLibrary.Networking.M2Mqtt
             ushort packetId = 0;
             if (qosLevel > 0)
             {
-                packetId = (ushort)(Interlocked.Increment(ref lastPacketId) % 65535 + 1);
+                packetId = (ushort)((Interlocked.Increment(ref lastPacketId) - 1) % 65535 + 1);
                 body.Add((byte)(packetId >> 8));
                 body.Add((byte)packetId);
             }
