@@ -265,7 +265,7 @@ namespace Domain
         public override int GetHashCode()
         {
             // Modal must be non-null here as well.
-            return this.HostID.GetHashCode() ^ this.Modal.GetHashCode();
+            return this.HostID.GetHashCode() ^ this.Modal.ID.GetHashCode();
         }
     }
 }

@@ -144,7 +144,7 @@ namespace Domain
         /// </summary>
         public override int GetHashCode()
         {
-            return (this.HostID.GetHashCode() ^ this.Modal.GetHashCode());
+            return (this.HostID.GetHashCode() ^ this.Modal.ID.GetHashCode());
         }
 
     }

@@ -32,7 +32,7 @@ namespace Domain
         public override int GetHashCode()
         {
             // Scene must be non-null here as well.
-            return (this.HostID.GetHashCode() ^ this.Scene.GetHashCode());
+            return (this.HostID.GetHashCode() ^ this.Scene.ID.GetHashCode());
         }
     }
 }
