@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
@@ -37,6 +39,33 @@ namespace Tests
                 Assert.Matches(@"^\d+(\.\d+)?(E[-+]?\d+)?\s*$", lines[0]);
                 Assert.Matches(@"\d{1,2}:\d{2}:\d{2}", lines[1]);
                 Assert.True(Regex.Matches(output, "aaaaaaaaaa").Count >= 2, output);
+            }
+        }
+
+        /// <summary>
+        /// A socket error on one receive, here a connection refused by a closed peer port, must
+        /// not end the listening.
+        /// </summary>
+        [Fact]
+        public void ReceiveCallbackKeepsListeningAfterASocketError()
+        {
+            AsyncCallback receive = (AsyncCallback)Delegate.CreateDelegate(typeof(AsyncCallback), Type.GetType("ConsoleApplication4.Program, ConsoleApplication4").GetMethod("ReceiveCallback"));
+            using (UdpClient peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            using (UdpClient listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                IPEndPoint peerEndPoint = (IPEndPoint)peer.Client.LocalEndPoint;
+                peer.Close();
+                listener.Connect(peerEndPoint);
+                listener.BeginReceive(receive, Activator.CreateInstance(Type.GetType("ConsoleApplication4.UdpState, ConsoleApplication4"), listener));
+                listener.Send(new byte[] { 1 }, 1);
+                Thread.Sleep(500);
+
+                using (UdpClient sameEndPoint = new UdpClient(peerEndPoint))
+                {
+                    sameEndPoint.Send(new byte[] { 2 }, 1, (IPEndPoint)listener.Client.LocalEndPoint);
+                    Thread.Sleep(500);
+                    Assert.Equal(0, listener.Available);
+                }
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -8,6 +9,7 @@ using CommonEntity;
 using Domain;
 using Domain.Rokid.Discovery;
 using Jose;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Tests
@@ -64,9 +66,15 @@ namespace Tests
             Assert.Equal("0A1B2C3D4E5F", data.username);
 
             JWTData expired = new JWTData { username = "0A1B2C3D4E5F", exp = Tools.GetCurrentTimeStamp(DateTime.Now.AddMinutes(-1)) };
-            string token = JWT.Encode(expired, Encoding.UTF8.GetBytes(SignKeyCommon.TeltaFen_JWTKey), JwsAlgorithm.HS256);
+            string token = JWT.Encode(expired, Encoding.UTF8.GetBytes(ConfigurationManager.AppSettings["TeltaFen_JWTKey"]), JwsAlgorithm.HS256);
             Assert.False(SignKeyCommon.TokenValidate(token, out data, out code, out msg));
             Assert.Equal(10042, code);
+
+            string forged = JWT.Encode(new JWTData { username = "0A1B2C3D4E5F", exp = expired.exp + 3600000 }, Encoding.UTF8.GetBytes("another key"), JwsAlgorithm.HS256);
+            Assert.False(SignKeyCommon.TokenValidate(forged, out data, out code, out msg));
+            Assert.Equal(10021, code);
+            Assert.False(SignKeyCommon.TokenValidate("not a token", out data, out code, out msg));
+            Assert.Equal(10021, code);
         }
 
         [Fact]
@@ -130,6 +138,13 @@ namespace Tests
             Assert.Equal(entity.GetHashCode(), same.GetHashCode());
             Assert.False(entity.Equals(other));
             Assert.False(entity.Equals("another type"));
+        }
+
+        [Fact]
+        public void VoiceResponseKeepsAMillisecondTimestamp()
+        {
+            Domain.IoTFerErEntity.Response response = JsonConvert.DeserializeObject<Domain.IoTFerErEntity.Response>("{\"timestamp\":1765627200000}");
+            Assert.Equal(1765627200000, response.timestamp);
         }
 
         [Fact]

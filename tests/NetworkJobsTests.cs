@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -110,8 +111,10 @@ namespace Tests
                 Assert.Equal("acs key:sign", ali.Headers["Authorization"]);
                 Assert.Equal("ImportHotelConfig", ali.Headers["x-acs-action"]);
                 Assert.Equal("ip_1.0", ali.Headers["x-acs-version"]);
-                Assert.NotNull(ali.Headers["x-acs-date"]);
-                Assert.NotNull(ali.Headers["x-acs-signature-nonce"]);
+                DateTime date = DateTime.ParseExact(ali.Headers["x-acs-date"], "yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
+                Assert.InRange(date, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow);
+                HttpWebRequestHelper.PostAliOpenApi(url, "acs key:sign", "d=4");
+                Assert.NotEqual(ali.Headers["x-acs-signature-nonce"], server.Take().Headers["x-acs-signature-nonce"]);
             }
         }
 
@@ -221,6 +224,7 @@ namespace Tests
         {
             using (LocalHttpServer server = new LocalHttpServer("http://127.0.0.1:18096/"))
             {
+                Assert.True(Uri.IsWellFormedUriString(RalreVio.BaseUrl, UriKind.Absolute));
                 RalreVio.BaseUrl = "http://127.0.0.1:18096";
                 new RalreVio().Login();
                 LocalHttpServer.Request post = server.Take();

@@ -86,9 +86,10 @@ namespace Tests
             {
                 string url = "http://127.0.0.1:18091";
                 string hotel = Unique("H"), location = Unique("L"), host = Unique("R");
+                string jobReply = null;
                 fcs.Answer = request => request.Path == "/api/security/authenticate"
                     ? "{\"success\":1,\"data\":{\"access_token\":\"token1\"}}"
-                    : "{\"success\":1,\"data\":[{\"job_uuid\":\"job1\",\"job_no\":\"no1\"}]}";
+                    : jobReply;
 
                 RR.FCS_PushData("item1", location, "property1", url, "user1", "secret1", hotel, "101");
                 LocalHttpServer.Request login = fcs.Take();
@@ -100,6 +101,15 @@ namespace Tests
                 Assert.Equal(1, (int)user["oauth_id"]);
                 Assert.Equal("token1", Redis.Db(1).Get<FCS_ReturnInfo>(CacheKey.FCSToken + "_" + hotel).data.access_token);
                 Assert.Null(fcs.Take(300));
+
+                foreach (string badReply in new[] { "<html>error</html>", "{\"success\":1}" })
+                {
+                    jobReply = badReply;
+                    RR.FCS_PushData("item1", location, "property1", url, "user1", "secret1", hotel, "101", "remark0", host);
+                    Assert.Equal("/api-secure/job/request", fcs.Take().Path);
+                }
+                Thread.Sleep(500);
+                jobReply = "{\"success\":1,\"data\":[{\"job_uuid\":\"job1\",\"job_no\":\"no1\"}]}";
 
                 RR.FCS_PushData("item1", location, "property1", url, "user1", "secret1", hotel, "101", "remark1", host);
                 LocalHttpServer.Request job = fcs.Take();
@@ -122,6 +132,7 @@ namespace Tests
                 }
                 Assert.Contains(logs, log => log.HotelCode == hotel && log.ActionData.RequestData != null && log.ActionData.RequestData.Contains("remark1"));
                 Assert.Contains(logs, log => log.HotelCode == hotel && log.ActionData.ResponseData != null && log.ActionData.ResponseData.Contains("job1"));
+                Assert.DoesNotContain(logs, log => log.ActionData.ResponseData == "");
             }
         }
 
@@ -163,6 +174,11 @@ namespace Tests
             using (LocalHttpServer tcl = new LocalHttpServer("http://127.0.0.1:18082/"))
             {
                 Redis.Db(1).Del(CacheKey.TCLToken);
+                tcl.Answer = request => request.Path == "/oauth/token" ? "{\"errno\":40001,\"errmsg\":\"bad app\"}" : "{\"errno\":0}";
+                TCLCommon.SendData("1001", "101", "cuid1", "bot1", "scene1");
+                Assert.Equal("/oauth/token", tcl.Take().Path);
+                Assert.Null(tcl.Take(500));
+
                 tcl.Answer = request => request.Path == "/oauth/token" ? "{\"errno\":0,\"data\":{\"access_token\":\"tcl1\"}}" : "{\"errno\":0}";
 
                 TCLCommon.SendData("1001", "101", "cuid1", "bot1", "scene1", 0, new Dictionary<string, string> { { "url", "http://127.0.0.1/welcome" } });

@@ -197,59 +197,66 @@ namespace CommonEntity
                 }
                 else
                 {
-                    // The reply must be a JSON object; anything else makes JObject.Parse throw
-                    // inside the callback.
-                    var obj = JObject.Parse(content);
-                    var fit = obj.SelectToken("error");
-                    // Any error field is treated as a token problem, so this logs in again to
-                    // refresh the cached token. The job itself is not resent here.
-                    if (fit != null)
+                    try
                     {
-                        Login(FCSLoginUrl, UserName, PassWord, code, roomno);
-                    }
-                    else
-                    {
-
-
-                        // Only cleaning jobs are recorded for follow-up. itemclass is "Clean" only
-                        // when FCS_PushData was given a host number.
-                        if (itemclass.Equals("Clean"))
+                        // The reply must be a JSON object with a data list for a cleaning job;
+                        // anything else is logged below and nothing is recorded.
+                        var obj = JObject.Parse(content);
+                        var fit = obj.SelectToken("error");
+                        // Any error field is treated as a token problem, so this logs in again to
+                        // refresh the cached token. The job itself is not resent here.
+                        if (fit != null)
                         {
-                            logger.Error("写入订单" + content);
-                            FCS_Response response = JsonConvert.DeserializeObject<FCS_Response>(content);
-                            var dt = response.data.FirstOrDefault();
-                            if (dt != null)
-                            {
-                                string jobid = dt.job_uuid;
-
-
-
-                                var acd = JsonConvert.SerializeObject(new FCS_OrderData()
-                                {
-                                    OrderUUID = jobid,
-                                    PropertyID = PropertyID,
-                                    ItemType = "Clean",
-                                    OrderNo = dt.job_no,
-                                    ItemUUID = item_uuid,
-                                    LocationUUID = location_uuid,
-                                    HotelCode = code,
-                                    RoomNUMBER = roomno
-                                });
-
-                                // A new random field name is used for every order, so two orders
-                                // for the same room never share a field in the FCSOrder hash. 1440
-                                // matches the 24 * 60 used for the room mapping below.
-                                CSRedisCacheHelper.HMSet(3, 1440, CacheKey.FCSOrder, Guid.NewGuid().ToString("N"), acd);
-
-
-
-                                logger.Error("记录入循环:" + jobid);
-                                // For example, location uuid L1 gives the key
-                                // FCSRoom_Mapping_Order + "_L1", holding that job's uuid.
-                                CSRedisCacheHelper.Set_PartitionWithTime(CacheKey.FCSRoom_Mapping_Order + "_" + location_uuid, jobid, 24 * 60, 3);
-                            }
+                            Login(FCSLoginUrl, UserName, PassWord, code, roomno);
                         }
+                        else
+                        {
 
+
+                            // Only cleaning jobs are recorded for follow-up. itemclass is "Clean" only
+                            // when FCS_PushData was given a host number.
+                            if (itemclass.Equals("Clean"))
+                            {
+                                logger.Error("写入订单" + content);
+                                FCS_Response response = JsonConvert.DeserializeObject<FCS_Response>(content);
+                                var dt = response.data.FirstOrDefault();
+                                if (dt != null)
+                                {
+                                    string jobid = dt.job_uuid;
+
+
+
+                                    var acd = JsonConvert.SerializeObject(new FCS_OrderData()
+                                    {
+                                        OrderUUID = jobid,
+                                        PropertyID = PropertyID,
+                                        ItemType = "Clean",
+                                        OrderNo = dt.job_no,
+                                        ItemUUID = item_uuid,
+                                        LocationUUID = location_uuid,
+                                        HotelCode = code,
+                                        RoomNUMBER = roomno
+                                    });
+
+                                    // A new random field name is used for every order, so two orders
+                                    // for the same room never share a field in the FCSOrder hash. 1440
+                                    // matches the 24 * 60 used for the room mapping below.
+                                    CSRedisCacheHelper.HMSet(3, 1440, CacheKey.FCSOrder, Guid.NewGuid().ToString("N"), acd);
+
+
+
+                                    logger.Error("记录入循环:" + jobid);
+                                    // For example, location uuid L1 gives the key
+                                    // FCSRoom_Mapping_Order + "_L1", holding that job's uuid.
+                                    CSRedisCacheHelper.Set_PartitionWithTime(CacheKey.FCSRoom_Mapping_Order + "_" + location_uuid, jobid, 24 * 60, 3);
+                                }
+                            }
+
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        logger.Error("PushData 返回值无法解析:" + ex.Message);
                     }
                 }
 

@@ -11,7 +11,7 @@ namespace CommonEntity
     /// </summary>
     public class SignKeyCommon
     {
-        public readonly static string TeltaFen_JWTKey= "your-jwt-signing-key";
+        public readonly static string TeltaFen_JWTKey= System.Configuration.ConfigurationManager.AppSettings["TeltaFen_JWTKey"];
         /// <summary>
         /// 生成前端Token数据
         /// </summary>
@@ -57,7 +57,15 @@ namespace CommonEntity
             code = 200;
             msg = "sucess";
             byte[] keyBytes = Encoding.UTF8.GetBytes(TeltaFen_JWTKey);
-            var _Jwtdata =JWT.Decode<JWTData>(retoken,keyBytes, JwsAlgorithm.HS256);
+            JWTData _Jwtdata = null;
+            try
+            {
+                _Jwtdata =JWT.Decode<JWTData>(retoken,keyBytes, JwsAlgorithm.HS256);
+            }
+            catch (Exception)
+            {
+                //签名不符或格式错误，按非法token处理
+            }
             if (_Jwtdata != null)
             {
                var expTime = Tools.GetCurrentDateTime(_Jwtdata.exp);

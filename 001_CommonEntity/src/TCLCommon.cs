@@ -38,12 +38,16 @@ namespace CommonEntity
                 IRestResponse response2 = client.Execute(request);
                 var content = response2.Content;//返回值
 
-                // The deserialized reply goes into cache partition 1 under CacheKey.TCLToken.
-                // SendData reads the same key and partition, so the two must change together.
+                // A reply with a token goes into cache partition 1 under CacheKey.TCLToken; an error
+                // reply without data is not cached. SendData reads the same key and partition, so
+                // the two must change together.
                 var token = JsonConvert.DeserializeObject<TCLToken>(content);
                 //存储到Redis中
                 string Key = CacheKey.TCLToken;
-                CSRedisCacheHelper.Set_Partition(Key, token, 1);
+                if (token != null && token.data != null)
+                {
+                    CSRedisCacheHelper.Set_Partition(Key, token, 1);
+                }
             }
             catch (Exception ex)
             {
@@ -73,7 +77,7 @@ namespace CommonEntity
                 reqXmlCmd.Add("CmdType", sceneCode);
                 reqXmlCmd.Add("RequestId", requestid);
                 Dictionary<string, string> RequestCmd = new Dictionary<string, string>();
-                RequestCmd.Add("cuid", roomnum);
+                RequestCmd.Add("cuid", CUID);
                 RequestCmd.Add("sceneCode", sceneCode);
                 RequestCmd.Add("botId", skillid);
                 RequestCmd.Add("params", JsonConvert.SerializeObject(extra_params));
@@ -83,8 +87,7 @@ namespace CommonEntity
                 if (token != null)
                 {
                     logger.Info("TCL Token已获取");
-                    // A cached token whose data is null throws here, and the send ends in the
-                    // catch below.
+                    // GetTCLTV_Token caches only a reply that carries data, so the token is here.
                     RequestCmd.Add("token", token.data.access_token);
                     string rcmmd = JsonConvert.SerializeObject(RequestCmd);
                     reqXmlCmd.Add("RequestCmd", rcmmd);

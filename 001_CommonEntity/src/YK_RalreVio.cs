@@ -6,7 +6,8 @@ namespace CommonEntity
 {
     public class RalreVio
     {
-        public static string BaseUrl = "tvos.hw-iot.com.cn";
+        private static log4net.ILog logger = log4net.LogManager.GetLogger(typeof(RalreVio));
+        public static string BaseUrl = "https://tvos.hw-iot.com.cn";
         /// <summary>
         /// 登陆
         /// </summary>
@@ -31,8 +32,9 @@ namespace CommonEntity
                 {
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                logger.Error("RalreVio Login Error" + ex.Message);
             }
         }
     }

@@ -130,6 +130,8 @@ namespace ConsoleApplication4
             }
             catch (SocketException ex)
             {
+                // 单次接收出错后继续监听
+                state.UdpClient.BeginReceive(ReceiveCallback, state);
             }
             catch (Exception ex)
             {

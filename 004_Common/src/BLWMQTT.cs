@@ -48,8 +48,9 @@ namespace Common
                     MqttClientGlobal.Publish(topic, Encoding.UTF8.GetBytes(payload), uPLibrary.Networking.M2Mqtt.Messages.MqttMsgBase.QOS_LEVEL_AT_LEAST_ONCE, false);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                logger.Error("mqtt publish:" + ex.Message);
             }
         }
     }

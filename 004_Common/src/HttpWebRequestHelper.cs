@@ -149,8 +149,8 @@ namespace Common
             req.Headers.Add("Authorization", headerAuthorization);
             req.Headers.Add("x-acs-action", "ImportHotelConfig");
             req.Headers.Add("x-acs-version", "ip_1.0");
-            req.Headers.Add("x-acs-date", System.DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ssZ"));
-            req.Headers.Add("x-acs-signature-nonce", "bf0a025c-8b91-4f46-9a95-8a15421223a016891516640081");
+            req.Headers.Add("x-acs-date", System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ"));
+            req.Headers.Add("x-acs-signature-nonce", Guid.NewGuid().ToString());
 
 
             byte[] data = Encoding.UTF8.GetBytes(postData);

@@ -15,15 +15,20 @@ public class UDPLogServer
 
     public static void Init()
     {
-        if (udpClient != null)
+        // Under the send lock, so a pending send uses the old client or the new one, never a
+        // closed one.
+        lock (_lock)
         {
-            udpClient.Close();
-            udpClient = null;
-        }
+            if (udpClient != null)
+            {
+                udpClient.Close();
+                udpClient = null;
+            }
 
-        // The remote endpoint is fixed here, so Send needs no address. Calling Init again replaces
-        // the client.
-        udpClient = new UdpClient(System.Configuration.ConfigurationManager.AppSettings["udp_log_server_ip"] ?? "203.0.113.10", 45000);
+            // The remote endpoint is fixed here, so Send needs no address. Calling Init again
+            // replaces the client.
+            udpClient = new UdpClient(System.Configuration.ConfigurationManager.AppSettings["udp_log_server_ip"] ?? "203.0.113.10", 45000);
+        }
     }
 
     public static void AddMessage(long custom, int type, string body)
@@ -134,8 +139,8 @@ public class MessagesData
             {
                 MAX_Id = 1;
             }
-        }
 
-        Id = MAX_Id;
+            Id = MAX_Id;
+        }
     }
 }

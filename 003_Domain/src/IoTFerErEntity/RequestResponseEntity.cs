@@ -229,7 +229,7 @@ namespace Domain.IoTFerErEntity
         /// <summary>
         /// 服务端产生响应时间，unix时间戳（精确到ms毫秒）
         /// </summary>
-        public int timestamp { get; set; }
+        public long timestamp { get; set; }
         /// <summary>
         /// 请求用户提供反馈信息，仅当is_end = false时有效，为选填字段，非必要时可空。注：此字段是选填项。
         ///      NEED_USER_REPLY：需要用户回话交互
