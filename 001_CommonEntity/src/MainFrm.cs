@@ -263,7 +263,7 @@ namespace CommonEntity
                 // This assignment replaces the process-wide protocol setting on every call instead
                 // of adding to it, so it also affects every other HTTPS connection this process
                 // opens afterwards.
-                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12 | (System.Net.SecurityProtocolType)12288;
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls13;
                 RestSharp.RestClient _client = new RestSharp.RestClient(Url);
                 var request = new RestSharp.RestRequest("", RestSharp.Method.POST);
                 request.AddJsonBody(obj);

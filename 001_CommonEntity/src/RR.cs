@@ -32,12 +32,10 @@ namespace CommonEntity
         private static void SSLXieYi()
         {
 
-            var tls12 = SecurityProtocolType.Tls12;
-            var tls13 = (SecurityProtocolType)12288;
             // This sets the protocol for every ServicePointManager connection in the process, not
             // only for this client. Each entry point calls it before building its request so the
             // setting is in place before anything is sent.
-            ServicePointManager.SecurityProtocol = tls12 | tls13;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
 
         }
         /// <summary>

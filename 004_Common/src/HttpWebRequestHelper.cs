@@ -75,7 +75,7 @@ namespace Common
         {
             if (url.ToLower().StartsWith("https", StringComparison.OrdinalIgnoreCase))
             {
-                System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | (SecurityProtocolType)768 | (SecurityProtocolType)3072;
+                System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             }
            
             string result = string.Empty;
@@ -110,7 +110,7 @@ namespace Common
         {
             if (url.ToLower().StartsWith("https", StringComparison.OrdinalIgnoreCase))
             {
-                System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | (SecurityProtocolType)768 | (SecurityProtocolType)3072;
+                System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             }
 
             string result = string.Empty;
