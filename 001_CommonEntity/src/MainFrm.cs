@@ -368,10 +368,10 @@ namespace CommonEntity
                 CSRedisCacheHelper.Publish(CacheKey.InvokeHttpInterface, CommandData);
                 // ExecuteAsync returns at once and the callback runs later on another thread, so
                 // the surrounding try/catch does not cover exceptions thrown inside it.
-                _client.ExecuteAsync(request, QQQ =>
+                _client.ExecuteAsync(request, response =>
                 {
-                    var result = QQQ.StatusCode;
-                    var content = QQQ.Content;
+                    var result = response.StatusCode;
+                    var content = response.Content;
                     logger.Error("调用创维电视,结果为：" + content);
                     Interface3Log ini = new Interface3Log();
                     ini.HotelCode = hotelcode;

@@ -168,10 +168,10 @@ namespace CommonEntity
             CSRedisCacheHelper.Publish(CacheKey.InvokeHttpInterface, Interface3LogStr);
 
             //加入异步回调函数，保存返回值中的订单UUID
-            client.ExecuteAsync(request, QQQ =>
+            client.ExecuteAsync(request, restResponse =>
             {
-                var statusCode = QQQ.StatusCode;
-                var content = QQQ.Content;
+                var statusCode = restResponse.StatusCode;
+                var content = restResponse.Content;
 
                 Interface3Log log3 = new Interface3Log();
 
@@ -312,9 +312,8 @@ namespace CommonEntity
                         {
                             // Counts a cleaning trigger for this host so replies to cleaning
                             // orders can be monitored. The stored value is always 1.
-                            int HostNumber = 1;
                             string acCountKey = CacheKey.CleanFCS_TriggerCount + "_" + HOSTNUMBER;
-                            CSRedisCacheHelper.Set_PartitionWithTime(acCountKey, HostNumber, 1, 2);
+                            CSRedisCacheHelper.Set_PartitionWithTime(acCountKey, 1, 1, 2);
                         }
 
 
@@ -365,10 +364,10 @@ namespace CommonEntity
             CSRedisCacheHelper.Publish(CacheKey.InvokeHttpInterface, Interface3LogStr);
 
             //发送取消订单 FCS无额外回复消息 读取状态即可
-            client.ExecuteAsync(request, ts =>
+            client.ExecuteAsync(request, response =>
              {
-                 var statusCode = ts.StatusCode;
-                 var content = ts.Content;
+                 var statusCode = response.StatusCode;
+                 var content = response.Content;
                  logger.Error("cancel PushData not data is" + content);
 
                  Interface3Log log3 = new Interface3Log();

@@ -24,13 +24,13 @@ namespace CommonEntity {
         /// <summary>
         /// 其他客制化参数
         /// </summary>
-        public PPP @params { get; set; }
+        public TCLBellParams @params { get; set; }
     }
     /// <summary>
     /// Only url is carried. Other entries in SendData's extra_params reach the request log but
     /// never the scene_trigger body.
     /// </summary>
-    public class PPP {
+    public class TCLBellParams {
         public string url { get; set; }
     }
 }

@@ -35,8 +35,8 @@ namespace CommonEntity
                 var request = new RestRequest("oauth/token", Method.GET);
                 request.AddParameter("app_id", TCLAppId);
                 request.AddParameter("app_secret", TCLAppSecret);
-                IRestResponse response2 = client.Execute(request);
-                var content = response2.Content;//返回值
+                IRestResponse response = client.Execute(request);
+                var content = response.Content;//返回值
 
                 // A reply with a token goes into cache partition 1 under CacheKey.TCLToken; an error
                 // reply without data is not cached. SendData reads the same key and partition, so
@@ -112,7 +112,7 @@ namespace CommonEntity
                     // and nothing is sent.
                     if (extra_params != null && extra_params.Count > 0)
                     {
-                        tcl.@params = new PPP { url = extra_params["url"] };//拼练自定义属性
+                        tcl.@params = new TCLBellParams { url = extra_params["url"] };//拼练自定义属性
                     }
                     logger.Error("TCL send data" + JsonConvert.SerializeObject(tcl));
                     request.AddJsonBody(tcl);

@@ -25,8 +25,8 @@ namespace CommonEntity
                     oauth_id = 1
                 };
                 request.AddJsonBody(user);
-                IRestResponse response2 = client.Execute(request);
-                var statusCode = response2.StatusCode;
+                IRestResponse response = client.Execute(request);
+                var statusCode = response.StatusCode;
                 // Both 201 and 200 count as a successful authentication.
                 if (statusCode == System.Net.HttpStatusCode.Created || statusCode == System.Net.HttpStatusCode.OK)
                 {

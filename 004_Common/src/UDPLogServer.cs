@@ -62,13 +62,13 @@ public class UDPLogServer
 
             listSendBytes.Add((byte)type);
 
-            byte[] body1 = Encoding.UTF8.GetBytes(body);
+            byte[] bodyBytes = Encoding.UTF8.GetBytes(body);
             // Big-endian byte length, so 300 gives 01 2C. A body over 65535 UTF-8 bytes throws.
-            byte[] bodyLength = uint16tobyte(body1.Length);
+            byte[] bodyLength = uint16tobyte(bodyBytes.Length);
 
             listSendBytes.AddRange(bodyLength);
 
-            listSendBytes.AddRange(body1);
+            listSendBytes.AddRange(bodyBytes);
 
             listSendBytes.Add(85); //意义为0x55
 
