@@ -370,7 +370,6 @@ namespace CommonEntity
                 // the surrounding try/catch does not cover exceptions thrown inside it.
                 _client.ExecuteAsync(request, response =>
                 {
-                    var result = response.StatusCode;
                     var content = response.Content;
                     logger.Error("调用创维电视,结果为：" + content);
                     Interface3Log ini = new Interface3Log();

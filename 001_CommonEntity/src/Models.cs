@@ -67,7 +67,6 @@ namespace CommonEntity
             Valve = 0;
             CurrentTemp = 25;
             SettingTemp = 25;
-            Valve = 0;
             Time = 0;
             this.UpdateTime = DateTime.Now;
           

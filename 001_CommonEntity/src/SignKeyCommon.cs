@@ -69,7 +69,6 @@ namespace CommonEntity
             if (_Jwtdata != null)
             {
                var expTime = Tools.GetCurrentDateTime(_Jwtdata.exp);
-                var userName = _Jwtdata.username;
                if (expTime> DateTime.Now)
                 {
                     flag = true;

@@ -17,7 +17,6 @@ namespace CommonEntity
             {
                 var client = new RestClient(BaseUrl);
                 var request = new RestRequest("/api/security/authenticate", Method.POST);
-                Dictionary<string, string> reqXmlCmd = new Dictionary<string, string>();
                 User user = new User
                 {
                     username = "",
