@@ -12,8 +12,8 @@ namespace Tests
     public class ConsoleTests
     {
         /// <summary>
-        /// Job 1: the console prints a CPU figure and the time, then a line each second until its
-        /// input closes.
+        /// The console prints a CPU figure and the time, then a line each second until its input
+        /// closes.
         /// </summary>
         [Fact]
         public void ConsoleSamplesCpuUntilInputCloses()

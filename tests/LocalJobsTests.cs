@@ -15,7 +15,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 4, 9, 11, 14, 22 and 23, which need no service.
+    /// The parts that need no service: licence refusals, TV tokens, byte search, Rokid
+    /// capabilities, entity identity, the voice response's timestamp and the NPOI stream.
     /// </summary>
     public class LocalJobsTests
     {

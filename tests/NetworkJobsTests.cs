@@ -20,8 +20,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 2, 3, 6, 7, 8, 18, 19, 20 and 21 against listeners of the tests' own and the local
-    /// mosquitto broker.
+    /// The senders: MQTT, UDP log, HTTP helper, FreeGo, JSON post, log report, host number,
+    /// RalreVio login and SMS, against listeners of the tests' own and the local mosquitto broker.
     /// </summary>
     public class NetworkJobsTests
     {

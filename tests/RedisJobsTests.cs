@@ -13,7 +13,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 10, 12, 13, 15, 16 and 17 against the local Redis server and HTTP listeners.
+    /// The Redis-backed parts: hourly counter, step monitor, fork data, FCS orders, TCL scenes and
+    /// SkyWorth call, against the local Redis server and HTTP listeners.
     /// </summary>
     public class RedisJobsTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 5: SqlHelper on the connectionString entry, against the SQL Server stand-in.
+    /// SqlHelper on the connectionString entry, against the SQL Server stand-in.
     /// </summary>
     public class SqlJobTests
     {
